@@ -7,11 +7,11 @@ namespace ConsoleApplication3
 		static void Main(string[] args)
 		{
 			Console.Write("Enter the number of array elements: ");
-			int NumberArray = Convert.ToInt32(Console.ReadLine());
+			int NumberOfElements = Convert.ToInt32(Console.ReadLine());
 			// A negative count throws here. Zero skips all loops and prints Total:0.
-			double[] Data = new double[NumberArray];
+			double[] Data = new double[NumberOfElements];
 			int i = 0;
-			while (i < NumberArray)
+			while (i < NumberOfElements)
 			{
 				Console.Write("Enter array element: ");
 				Data[i] = double.Parse(Console.ReadLine());
@@ -19,7 +19,7 @@ namespace ConsoleApplication3
 				i++;
 			}
 			i = 0;
-			while (i < NumberArray)
+			while (i < NumberOfElements)
 			{
 				Console.Write(Data[i] + " ");
 				i++;
@@ -27,7 +27,7 @@ namespace ConsoleApplication3
 			int Total = 0;
 			Console.WriteLine("\nMultiples of three:");
 			i = 0;
-			while (i < NumberArray)
+			while (i < NumberOfElements)
 			{
 				// Convert.ToInt32 rounds half to even, so 4.5 becomes 4 (skipped) and 2.5 becomes
 				// 2. Values outside the int range throw OverflowException.
